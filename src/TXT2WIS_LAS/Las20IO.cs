@@ -75,14 +75,12 @@ namespace TXT2WIS_LAS
             while (!sr.EndOfStream)
             {
                 string value = sr.ReadLine();
-                // Substring(0, 2) throws on any line shorter than two characters after trimming,
-                // including blank lines, so the file must have none.
-                if (value.Trim().Substring(0, 2).Equals("~V")) versionsite = num;
-                if (value.Trim().Substring(0, 2).Equals("~W")) wellsite = num;
-                if (value.Trim().Substring(0, 2).Equals("~C")) curvesite = num;
-                if (value.Trim().Substring(0, 2).Equals("~P")) parasite = num;
-                if (value.Trim().Substring(0, 2).Equals("~O")) othersite = num;
-                if (value.Trim().Substring(0, 2).Equals("~A")) datasite = num;
+                if (value.Trim().StartsWith("~V")) versionsite = num;
+                if (value.Trim().StartsWith("~W")) wellsite = num;
+                if (value.Trim().StartsWith("~C")) curvesite = num;
+                if (value.Trim().StartsWith("~P")) parasite = num;
+                if (value.Trim().StartsWith("~O")) othersite = num;
+                if (value.Trim().StartsWith("~A")) datasite = num;
                 num++;
             }
             sr.Close();

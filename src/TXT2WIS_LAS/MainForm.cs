@@ -208,7 +208,7 @@ namespace TXT2WIS_LAS
                 // column count.
                 for (int i = 0; i < dataline; i++)
                     sr.ReadLine();
-                int datalinenumber = (int)nud_startrow.Value;
+                int datalinenumber = (int)nud_startrow.Value + 1;
                 while (!sr.EndOfStream)
                 {
                     string s = sr.ReadLine();
@@ -381,6 +381,7 @@ namespace TXT2WIS_LAS
             // The preview and summary are rebuilt from this file before it is written, so the
             // header block describes this file. The current reading settings are applied to every
             // file in a batch.
+            filename = path;
             showcsv(path);
             this.Refresh();
             if (showcsv())
@@ -453,10 +454,8 @@ namespace TXT2WIS_LAS
             }
             foreach (string s in oldfp)
             {
-                // The output name is the part after the last backslash, so each file keeps its
-                // name in the new folder.
-                string[] split = s.Split('\\');
-                newfp.Add(outpath + split.Last());
+                // Each file keeps its name in the new folder.
+                newfp.Add(outpath + Path.GetFileName(s));
             }
 
             Processbar p = new Processbar(newfp.Count);
@@ -464,7 +463,7 @@ namespace TXT2WIS_LAS
             Directory.CreateDirectory(outpath);
             for (int i = 0; i < newfp.Count; i++)
             {
-                p.UpdateStatus("正在进行——" + newfp[i].Split('\\').Last());
+                p.UpdateStatus("正在进行——" + Path.GetFileName(newfp[i]));
                 outputtxt(oldfp[i], newfp[i]);
             }
             p.Close();
@@ -523,10 +522,10 @@ namespace TXT2WIS_LAS
                     // field i+1.
                     for (int i = 0; i < Math.Min(log.Count, split.Length); i++)
                     {
-                        float dd = -9999;
-                        // TryParse sets the out value to 0 when parsing fails, so a bad field is
-                        // stored as 0 rather than the -9999 set above.
-                        float.TryParse(split[i + 1].Trim(), out dd);
+                        float dd;
+                        // A field that doesn't parse is stored as -9999.
+                        if (!float.TryParse(split[i + 1].Trim(), out dd))
+                            dd = -9999;
                         // ElementAt(i) relies on the dictionary giving keys back in insertion
                         // order, so column i+1 lands in curve wp.curvename[i].
                         log.ElementAt(i).Value.Add(dd);
