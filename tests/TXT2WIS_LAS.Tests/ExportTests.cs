@@ -8,17 +8,8 @@ using Xunit;
 
 namespace TXT2WIS_LAS.Tests
 {
-    public class ExportTests : IDisposable
+    public class ExportTests : MainFormTest
     {
-        readonly string dir = Harness.NewFolder();
-        readonly MainForm form = Harness.NewMainForm();
-
-        public void Dispose()
-        {
-            form.Dispose();
-            Directory.Delete(dir, true);
-        }
-
         string OpenClean(int rows = 4)
         {
             string path = Harness.CleanFile(dir, rows: rows);

@@ -160,4 +160,19 @@ namespace TXT2WIS_LAS.Tests
             Control<NumericUpDown>(form, "nud_startrow").Value = 3;
         }
     }
+
+    /// <summary>
+    /// A test with a MainForm behind the expiry check and a folder for its files.
+    /// </summary>
+    public abstract class MainFormTest : IDisposable
+    {
+        protected readonly string dir = Harness.NewFolder();
+        protected readonly MainForm form = Harness.NewMainForm();
+
+        public virtual void Dispose()
+        {
+            form.Dispose();
+            Directory.Delete(dir, true);
+        }
+    }
 }

@@ -7,17 +7,8 @@ using Xunit;
 
 namespace TXT2WIS_LAS.Tests
 {
-    public class OpenCheckTests : IDisposable
+    public class OpenCheckTests : MainFormTest
     {
-        readonly string dir = Harness.NewFolder();
-        readonly MainForm form = Harness.NewMainForm();
-
-        public void Dispose()
-        {
-            form.Dispose();
-            Directory.Delete(dir, true);
-        }
-
         string Summary { get { return Harness.Control<TextBox>(form, "tb_showall").Text; } }
 
         T Get<T>(string name) { return Harness.Control<T>(form, name); }

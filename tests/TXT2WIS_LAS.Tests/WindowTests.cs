@@ -8,15 +8,13 @@ using Xunit;
 
 namespace TXT2WIS_LAS.Tests
 {
-    public class WindowTests : IDisposable
+    public class WindowTests : MainFormTest
     {
-        readonly MainForm form = Harness.NewMainForm();
-
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (Form f in Application.OpenForms.OfType<ViewForm>().ToList())
                 f.Dispose();
-            form.Dispose();
+            base.Dispose();
         }
 
         static string ViewText(string title)
