@@ -99,6 +99,8 @@ namespace TXT2WIS_LAS
             while (true)
             {
                 string tem = sr.ReadLine();
+                if (tem.Trim() == "")
+                    continue;
                 if (tem.Trim().Substring(0, 1).Equals("~")) break;
                 // Text before ":" is split on "." into name and unit, e.g. "GR.API : gamma" gives
                 // name GR, unit API; with no dot or more than one, the unit is stored as a single
@@ -131,6 +133,7 @@ namespace TXT2WIS_LAS
                         CurveDataDic.ElementAt(i).Value.Add(float.Parse(cutArr[i]));
                 }
             }
+            sr.Close();
             #endregion
         }
 
@@ -233,11 +236,11 @@ namespace TXT2WIS_LAS
                 sw.WriteLine(information.WrapOptions[0]);              //有换行行
 
             sw.WriteLine(wellsection.Comments);              //井描述头
-            // The well name is appended straight after the unit, and each column is padded to 15
-            // characters; longer text pushes later columns right instead of being cut.
-            sw.WriteLine(("STRT.M" + wellsection.WellName).PadRight(15, ' ') + (wellsection.Start).ToString("0.0000").PadRight(15, ' ') + "FIRST INDEX VALUE");
-            sw.WriteLine(("STOP.M" + wellsection.WellName).PadRight(15, ' ') + (wellsection.Stop).ToString("0.0000").PadRight(15, ' ') + "LAST INDEX VALUE");
-            sw.WriteLine(("STEP.M" + wellsection.WellName).PadRight(15, ' ') + (wellsection.Step).ToString("0.0000").PadRight(15, ' ') + "STEP");
+            // Each column is padded to 15 characters; longer text pushes later columns right
+            // instead of being cut.
+            sw.WriteLine("STRT.M".PadRight(15, ' ') + (wellsection.Start).ToString("0.0000").PadRight(15, ' ') + "FIRST INDEX VALUE");
+            sw.WriteLine("STOP.M".PadRight(15, ' ') + (wellsection.Stop).ToString("0.0000").PadRight(15, ' ') + "LAST INDEX VALUE");
+            sw.WriteLine("STEP.M".PadRight(15, ' ') + (wellsection.Step).ToString("0.0000").PadRight(15, ' ') + "STEP");
             sw.WriteLine("NULL.".PadRight(15, ' ') + (wellsection.NullValue).ToString("0.0").PadRight(15, ' ') + "NULL VALUE");
             sw.WriteLine("FLD.".PadRight(15, ' ') + (wellsection.Field).PadRight(15, ' ') + "FIELD");
             sw.WriteLine("LOC.".PadRight(15, ' ') + (wellsection.Location).PadRight(15, ' ') + "LOCATION");
@@ -276,8 +279,8 @@ namespace TXT2WIS_LAS
                 sw.Write((wellsection.Start + k * wellsection.Step).ToString("0.0000").PadRight(15, ' '));
                 for (int i = 0; i < LIS.Samples.Count; i++)
                 {
-                    // Samples are written to one decimal place, so finer precision is lost.
-                    sw.Write(LIS.Samples.ElementAt(i).Value[k].ToString("0.0").PadRight(15, ' '));
+                    // Samples are written to four decimal places, as the depths are.
+                    sw.Write(LIS.Samples.ElementAt(i).Value[k].ToString("0.0000").PadRight(15, ' '));
                 }
                 sw.Write (Environment.NewLine);
             }

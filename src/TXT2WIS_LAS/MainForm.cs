@@ -292,6 +292,7 @@ namespace TXT2WIS_LAS
                     if (s1.Trim() != "")
                         endline = s1;
                 }
+                stream.Close();
                 float a2 = float.Parse(endline.Replace(((char)0).ToString(), "").Split(new char[] { ' ', ',', '	', '=' }, StringSplitOptions.RemoveEmptyEntries)[0]);
                 sb.Append("终止深度=" + a2.ToString() + Environment.NewLine);
                 nud_endrow.Value = (decimal)(float)a2;
@@ -480,10 +481,9 @@ namespace TXT2WIS_LAS
             //加载所有信息
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "测井wis格式txt(*.wis)|*.wis";
-            // The text after the last '.' in the file name is replaced with "wis". For example,
-            // C:\d\a.txt gives C:\d\a.wis. If the name has no dot, the whole name is treated as
-            // the extension.
-            sfd.FileName = filename.Replace(filename.Split(new char[] { '\\' }).Last().Split(new char[] { '.' }).Last(), "") + "wis";
+            // The extension of the file name is replaced with "wis". For example, C:\d\a.txt gives
+            // C:\d\a.wis.
+            sfd.FileName = Path.ChangeExtension(filename, "wis");
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 outputWIStxt(filename, sfd.FileName);
@@ -520,11 +520,11 @@ namespace TXT2WIS_LAS
                     string[] split = s.Replace(((char)0).ToString(), "").Split(new char[] { ' ', '	', ',' }, StringSplitOptions.RemoveEmptyEntries);
                     // Index i+1 skips the first field, which is the depth column, so curve i reads
                     // field i+1.
-                    for (int i = 0; i < Math.Min(log.Count, split.Length); i++)
+                    for (int i = 0; i < log.Count; i++)
                     {
                         float dd;
-                        // A field that doesn't parse is stored as -9999.
-                        if (!float.TryParse(split[i + 1].Trim(), out dd))
+                        // A field that is missing or doesn't parse is stored as -9999.
+                        if (i + 1 >= split.Length || !float.TryParse(split[i + 1].Trim(), out dd))
                             dd = -9999;
                         // ElementAt(i) relies on the dictionary giving keys back in insertion
                         // order, so column i+1 lands in curve wp.curvename[i].
@@ -532,6 +532,7 @@ namespace TXT2WIS_LAS
                     }
                 }
             }
+            stream.Close();
 
             DataFile bd = new DataFile();
             bd.CreateNew(outpath);
@@ -593,14 +594,18 @@ namespace TXT2WIS_LAS
                 if (s.Trim() != "")
                 {
                     string[] split = s.Replace(((char)0).ToString(), "").Split(new char[] { ' ', '	', ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    for (int i = 0; i < Math.Min(log.Count, split.Length); i++)
+                    for (int i = 0; i < log.Count; i++)
                     {
-                        // float.Parse throws on a non-numeric field, so the LAS export stops at
-                        // the first bad value, unlike the WIS export.
-                        log.ElementAt(i).Value.Add(float.Parse(split[i + 1].Trim()));
+                        float dd;
+                        // A field that is missing or doesn't parse is written as the null value
+                        // -9999, as in the WIS export.
+                        if (i + 1 >= split.Length || !float.TryParse(split[i + 1].Trim(), out dd))
+                            dd = -9999;
+                        log.ElementAt(i).Value.Add(dd);
                     }
                 }
             }
+            stream.Close();
             Las20IO LAS = new Las20IO(outpath, OpenMode.Create);
             LAS.SetWellInfo("2.0", wp.topdep, wp.botdep, wp.rlev, -9999f, "", "", DateTime.Now, 0f, 0f, "", "", "", "", 0L);
             // Curves are added in summary order, and wp.curveunit[i] lines up with
@@ -770,11 +775,12 @@ namespace TXT2WIS_LAS
             {
                 case 0:
                     paramLost();
-                    string filename1 = (fp.filename.Split(new char[] { '.' }).Last());
+                    string filename1 = Path.ChangeExtension(fp.filename, "txt");
                     SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                     saveFileDialog1.Filter = "仅修改部分(*.txt,別的扩展名用户自行补充)|*.txt";
-                    // The extension is swapped for "txt" in the same way the WIS path is built.
-                    saveFileDialog1.FileName = fp.filename.Replace(filename1, "txt");
+                    // The extension is swapped for "txt" in the same way the WIS path is built; a
+                    // .txt source gets "_txt" added to its name, so it is not written over.
+                    saveFileDialog1.FileName = filename1.Equals(fp.filename, StringComparison.OrdinalIgnoreCase) ? Path.ChangeExtension(fp.filename, null) + "_txt.txt" : filename1;
                     if (!(saveFileDialog1.ShowDialog() == DialogResult.OK))
                     {
                         break;

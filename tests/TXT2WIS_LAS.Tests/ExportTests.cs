@@ -40,6 +40,28 @@ namespace TXT2WIS_LAS.Tests
         }
 
         [Fact]
+        public void OnlyModifiedPartSuggestsANewFileForATxtSource()
+        {
+            string path = OpenClean();
+            bool clicked = false;
+
+            List<string> messages = Harness.Run(() => Harness.Control<Button>(form, "btn_writefile").PerformClick(), f =>
+            {
+                // The save dialog: take the name it suggests; close it if it is still open after that.
+                if (clicked)
+                    f.Close();
+                else
+                    f.BeginInvoke((Action)f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick);
+                clicked = true;
+                return !f.Visible;
+            });
+
+            Assert.Equal(new[] { path + "已生成" }, messages);
+            Assert.Equal(6, File.ReadAllLines(path).Length);
+            Assert.Equal(11, File.ReadAllLines(Path.Combine(dir, "well_txt.txt")).Length);
+        }
+
+        [Fact]
         public void BatchTxtReformatsEachFileOfTheFolder()
         {
             string logs = Path.Combine(dir, "logs");
@@ -127,16 +149,50 @@ namespace TXT2WIS_LAS.Tests
 
             List<string> lines = File.ReadAllLines(outpath).ToList();
             Assert.Equal(new[] { "", "WIS 1.00", "NO:" }, lines.Take(3));
-            Assert.Contains(Padded("STRT.M2.0", "100.0000") + "FIRST INDEX VALUE", lines);
-            Assert.Contains(Padded("STOP.M2.0", "100.3750") + "LAST INDEX VALUE", lines);
-            Assert.Contains(Padded("STEP.M2.0", "0.1250") + "STEP", lines);
+            Assert.Contains(Padded("STRT.M", "100.0000") + "FIRST INDEX VALUE", lines);
+            Assert.Contains(Padded("STOP.M", "100.3750") + "LAST INDEX VALUE", lines);
+            Assert.Contains(Padded("STEP.M", "0.1250") + "STEP", lines);
             int curves = lines.IndexOf("~CURVE INFORMATION");
             Assert.Equal(new[] { "GR".PadRight(15) + "." + "API".PadRight(15) + "GR", "SP".PadRight(15) + "." + "MV".PadRight(15) + "SP" },
                 new[] { lines[curves + 2], lines[curves + 4] });
             int data = lines.IndexOf("~ASCII LOG DATA");
             Assert.Equal(Padded("DEPTH", "GR", "AC", "SP"), lines[data + 1]);
-            Assert.Equal(Padded("100.1250", "41.5", "201.5", "-11.5"), lines[data + 3]);
+            Assert.Equal(Padded("100.1250", "41.5000", "201.5000", "-11.5000"), lines[data + 3]);
             Assert.Equal(data + 6, lines.Count);
+        }
+
+        [Fact]
+        public void RowsPastTheCheckWithMissingOrBadFieldsGetTheNullValue()
+        {
+            // A long log whose last rows follow a blank line, past the preview and the check.
+            Harness.Control<NumericUpDown>(form, "nud_begcutrow").Value = 50;
+            string path = Harness.CleanFile(dir, rows: 60);
+            File.AppendAllLines(path, new[] { "", "107.500 abc 207.5 -67.5", "107.625 45.25" });
+            Harness.MatchCleanFile(form);
+            Harness.Open(form, path);
+            Harness.Call(form, "paramLost");
+            Harness.Call(form, "filltowisParam");
+            string wispath = Path.Combine(dir, "well.wis"), laspath = Path.Combine(dir, "well.las");
+
+            Assert.Equal(new[] { "完成", "完成" }, Harness.Run(() =>
+            {
+                Harness.Call(form, "outputWIStxt", path, wispath);
+                Harness.Call(form, "outputLAS", path, laspath);
+            }));
+
+            byte[] wis = File.ReadAllBytes(wispath);
+            Func<int, float[]> lastTwo = curve =>
+            {
+                int body = (int)BitConverter.ToUInt32(wis, 66 + 72 * curve + 24);
+                Assert.Equal(62u, BitConverter.ToUInt32(wis, body + 96));
+                return new[] { BitConverter.ToSingle(wis, body + 1024 + 4 * 60), BitConverter.ToSingle(wis, body + 1024 + 4 * 61) };
+            };
+            Assert.Equal(new[] { -9999f, 45.25f }, lastTwo(0));
+            Assert.Equal(new[] { 207.5f, -9999f }, lastTwo(1));
+            Assert.Equal(new[] { -67.5f, -9999f }, lastTwo(2));
+            string[] las = File.ReadAllLines(laspath);
+            Assert.Equal(Padded("107.5000", "-9999.0000", "207.5000", "-67.5000"), las[las.Length - 2]);
+            Assert.Equal(Padded("107.6250", "45.2500", "-9999.0000", "-9999.0000"), las.Last());
         }
     }
 }

@@ -13,7 +13,7 @@ namespace TXT2WIS_LAS.Tests
             File.WriteAllLines(path, new[] {
                 "~VERSION INFORMATION", " VERS.   2.0 : CWLS LOG ASCII STANDARD", " WRAP.   NO  : ONE LINE PER DEPTH STEP",
                 "~WELL INFORMATION", " STRT.M  1000.0 :", " STOP.M  1000.5 :", " STEP.M  0.25 :", "",
-                "~CURVE INFORMATION", " DEPT.M   : DEPTH", " GR.API   : GAMMA RAY", " DT.US/M  : SONIC",
+                "~CURVE INFORMATION", " DEPT.M   : DEPTH", " GR.API   : GAMMA RAY", "", " DT.US/M  : SONIC",
                 "~ASCII", " 1000.00  45.0  210.0", " 1000.25  46.0  211.0", "", " 1000.50  47.0  212.0" });
 
             Las20IO las = new Las20IO(path, OpenMode.Open);
@@ -23,6 +23,8 @@ namespace TXT2WIS_LAS.Tests
             Assert.Equal(new[] { 210f, 211f, 212f }, las.CurveDataDic["DT"]);
             Assert.Equal(new[] { "M", "API", "US/M" }, las.CurveUnit);
             Assert.Equal(new[] { "TXT2WIS&LAS2015-X64-20211001-VelvaBex！" }, Harness.Run(() => las.GetOtherInformation()));
+            // The file can be written again once it is read.
+            File.WriteAllText(path, "");
             Directory.Delete(Path.GetDirectoryName(path), true);
         }
     }
