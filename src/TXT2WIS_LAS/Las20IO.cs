@@ -93,7 +93,6 @@ namespace TXT2WIS_LAS
             // Skips the marker line itself, so reading starts on the first line after it.
             for (int i = 0; i < curvesite + 1; i++)           //读取数据到曲线起始行              
                 sr.ReadLine();                                               
-            int djr = 0;
             // Reads curve lines until the next line starting with "~"; a file that ends first
             // makes ReadLine return null and Trim throw.
             while (true)
@@ -112,7 +111,6 @@ namespace TXT2WIS_LAS
                     CurveUnit.Add(strArr[1].Trim());
                 else
                     CurveUnit.Add(" ");
-                djr++;
             }
             sr.Close();
             sr = new StreamReader(FileName, Encoding.Default);

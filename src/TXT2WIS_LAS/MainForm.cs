@@ -278,7 +278,7 @@ namespace TXT2WIS_LAS
                 sb.Append("起始深度=" + a1.ToString() + Environment.NewLine);
                 // Setting a NumericUpDown value outside its Minimum/Maximum throws. The catch
                 // below then turns that into a false return.
-                nud_topdep.Value = (decimal)(float)a1;
+                nud_topdep.Value = (decimal)a1;
                 #endregion
 
                 #region 终止深度
@@ -295,7 +295,7 @@ namespace TXT2WIS_LAS
                 stream.Close();
                 float a2 = float.Parse(endline.Replace(((char)0).ToString(), "").Split(new char[] { ' ', ',', '	', '=' }, StringSplitOptions.RemoveEmptyEntries)[0]);
                 sb.Append("终止深度=" + a2.ToString() + Environment.NewLine);
-                nud_endrow.Value = (decimal)(float)a2;
+                nud_endrow.Value = (decimal)a2;
                 #endregion
 
                 #region 采样间隔
@@ -312,7 +312,7 @@ namespace TXT2WIS_LAS
                 // false.
                 float rlev = (float)Math.Round(miss.Average(), 4);
                 sb.Append("采样间隔=" + rlev.ToString() + Environment.NewLine);
-                nud_rlev.Value = (decimal)(float)rlev;
+                nud_rlev.Value = (decimal)rlev;
                 #endregion
 
                 #region 井曲线个数
@@ -633,8 +633,7 @@ namespace TXT2WIS_LAS
             // The command is taken from the default value of the registry key. A missing key makes
             // root null and throws.
             resVal = root.GetValue("").ToString();
-            string sWTumpValue = resVal;
-            string[] arr = sWTumpValue.Split('"');
+            string[] arr = resVal.Split('"');
             // This takes the text between the first pair of double quotes. For example,
             // "\"C:\x\a.exe\" \"%1\"" gives C:\x\a.exe. If there are no quotes, arr[1] throws.
             resVal = arr[1];
@@ -674,19 +673,14 @@ namespace TXT2WIS_LAS
             }
             wp.curveunit = new string[wp.curvename.Length];
             if (fp.unitexist)
-                try
+            {
+                for (int i = 0; i < wp.curveunit.Length; i++)
                 {
-                    for (int i = 0; i < wp.curveunit.Length; i++)
-                    {
-                        // Units come from the preview grid row at fp.unitline, column i+1,
-                        // skipping the depth column. The finally block catches nothing, so a
-                        // missing row or a null cell still throws to the caller.
-                        wp.curveunit[i] = dgv_csvdata.Rows[fp.unitline].Cells[i + 1].Value.ToString().Trim();
-                    }
+                    // Units come from the preview grid row at fp.unitline, column i+1,
+                    // skipping the depth column. A missing row or a null cell throws to the caller.
+                    wp.curveunit[i] = dgv_csvdata.Rows[fp.unitline].Cells[i + 1].Value.ToString().Trim();
                 }
-                finally
-                {
-                }
+            }
             else
             {
                 for (int i = 0; i < wp.curvename.Length; i++)
