@@ -228,7 +228,7 @@ namespace TXT2WIS_LAS
                 #endregion
                 if (error.Count == 0)
                 {
-                    if (showcsv())
+                    if (showsummary())
                     {
                         return;
                     }
@@ -258,7 +258,7 @@ namespace TXT2WIS_LAS
         /// This builds the summary text from the previewed rows and fills the well-parameter
         /// controls. It returns false if any step throws, leaving the summary empty.
         /// </summary>
-        private bool showcsv()
+        private bool showsummary()
         {
             try
             {
@@ -274,11 +274,11 @@ namespace TXT2WIS_LAS
                 #region 起始深度
                 // The start depth is the first field of the first data row (nud_startrow is
                 // 1-based) in the previewed data.
-                float a1 = float.Parse(data[(int)nud_startrow.Value - 1][0].Trim());
-                sb.Append("起始深度=" + a1.ToString() + Environment.NewLine);
+                float topdep = float.Parse(data[(int)nud_startrow.Value - 1][0].Trim());
+                sb.Append("起始深度=" + topdep.ToString() + Environment.NewLine);
                 // Setting a NumericUpDown value outside its Minimum/Maximum throws. The catch
                 // below then turns that into a false return.
-                nud_topdep.Value = (decimal)a1;
+                nud_topdep.Value = (decimal)topdep;
                 #endregion
 
                 #region 终止深度
@@ -293,39 +293,39 @@ namespace TXT2WIS_LAS
                         endline = s1;
                 }
                 stream.Close();
-                float a2 = float.Parse(endline.Replace(((char)0).ToString(), "").Split(new char[] { ' ', ',', '	', '=' }, StringSplitOptions.RemoveEmptyEntries)[0]);
-                sb.Append("终止深度=" + a2.ToString() + Environment.NewLine);
-                nud_endrow.Value = (decimal)a2;
+                float botdep = float.Parse(endline.Replace(((char)0).ToString(), "").Split(new char[] { ' ', ',', '	', '=' }, StringSplitOptions.RemoveEmptyEntries)[0]);
+                sb.Append("终止深度=" + botdep.ToString() + Environment.NewLine);
+                nud_endrow.Value = (decimal)botdep;
                 #endregion
 
                 #region 采样间隔
-                List<float> miss = new List<float>();
+                List<float> steps = new List<float>();
                 for (int i = (int)nud_startrow.Value; i < Math.Min(maxshowrow, data.Count); i++)
                 {
                     // The step is the mean difference between neighbouring depths in the previewed
                     // rows only. For example, depths 100.0, 100.125 and 100.25 give differences
                     // 0.125 and 0.125, so the mean is 0.125.
-                    miss.Add(float.Parse(data[i][0]) - float.Parse(data[i - 1][0]));
+                    steps.Add(float.Parse(data[i][0]) - float.Parse(data[i - 1][0]));
                 }
                 // Rounding to 4 places matches the 4 decimal places of nud_rlev. If fewer than two
-                // data rows are previewed, miss is empty, Average throws, and the method returns
+                // data rows are previewed, steps is empty, Average throws, and the method returns
                 // false.
-                float rlev = (float)Math.Round(miss.Average(), 4);
+                float rlev = (float)Math.Round(steps.Average(), 4);
                 sb.Append("采样间隔=" + rlev.ToString() + Environment.NewLine);
                 nud_rlev.Value = (decimal)rlev;
                 #endregion
 
                 #region 井曲线个数
-                string curvenamess = "";
+                string curvenames = "";
                 cb_curves.Items.Clear();
                 // Index 0 of the name row is the depth column, so the curves start at index 1.
                 for (int i = 1; i < data[fp.nameline].Length; i++)
                 {
-                    curvenamess += data[fp.nameline][i] + ",";
+                    curvenames += data[fp.nameline][i] + ",";
                     cb_curves.Items.Add(data[fp.nameline][i]);
                 }
-                curvenamess = curvenamess.Trim().Trim(',');
-                sb.Append("井曲线名称=" + curvenamess + Environment.NewLine);
+                curvenames = curvenames.Trim().Trim(',');
+                sb.Append("井曲线名称=" + curvenames + Environment.NewLine);
                 // If there are no curves this throws, and the catch returns false.
                 cb_curves.SelectedIndex = 0;
                 nud_curveNumber.Value = cb_curves.Items.Count;
@@ -385,7 +385,7 @@ namespace TXT2WIS_LAS
             filename = path;
             showcsv(path);
             this.Refresh();
-            if (showcsv())
+            if (showsummary())
             {
                 this.Refresh();
                 StreamReader stream = new StreamReader(path, Encoding.Default);
@@ -625,7 +625,7 @@ namespace TXT2WIS_LAS
         /// 返回道系统路径
         /// </summary>
         /// <returns></returns>
-        public string _GetIERunString()
+        public string GetDTSystemPath()
         {
             string resVal = string.Empty;
             Microsoft.Win32.RegistryKey root = Microsoft.Win32.Registry.ClassesRoot;
@@ -658,9 +658,9 @@ namespace TXT2WIS_LAS
         /// </summary>
         private void filltowisParam()
         {
-            // These lines are read by position from the summary that showcsv() builds: line 1 is
-            // the start depth, 2 the end depth, 3 the step and 4 the curve names. Changing the
-            // order of the appends in showcsv() breaks the export.
+            // These lines are read by position from the summary that showsummary() builds: line 1
+            // is the start depth, 2 the end depth, 3 the step and 4 the curve names. Changing the
+            // order of the appends in showsummary() breaks the export.
             wp.topdep = float.Parse(tb_showall.Lines[1].Split(new char[] { '=' })[1].Trim());
             wp.botdep = float.Parse(tb_showall.Lines[2].Split(new char[] { '=' })[1].Trim());
             wp.rlev = float.Parse(tb_showall.Lines[3].Split(new char[] { '=' })[1].Trim());
@@ -712,8 +712,8 @@ namespace TXT2WIS_LAS
 
         private void tb_dataprocessedpath_TextChanged(object sender, EventArgs e)
         {
-            // Export is enabled only while the summary has text, and a failed showcsv() clears
-            // that text.
+            // Export is enabled only while the summary has text, and a failed showsummary()
+            // clears that text.
             operateFaceControls(tb_showall.Text.Trim() != "");
         }
 
@@ -748,7 +748,7 @@ namespace TXT2WIS_LAS
         {
             MessageBox.Show("道系统启动，正常情况不要广播，广播后还会再测一次测井数据的，保存在从井测井数据保存的目录下。");
             System.Diagnostics.Process p1 = new System.Diagnostics.Process();
-            p1.StartInfo.FileName = _GetIERunString();
+            p1.StartInfo.FileName = GetDTSystemPath();
             string cmds = "-RUN DT21IMG_CWIS_SYS_PR.DTExe.wdat -BRDPARA QYSHJZX -AUTOEXIT";
             p1.StartInfo.Arguments = cmds;
             p1.Start();
@@ -757,7 +757,7 @@ namespace TXT2WIS_LAS
         private void pb_cp_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process p1 = new System.Diagnostics.Process();
-            p1.StartInfo.FileName = _GetIERunString();
+            p1.StartInfo.FileName = GetDTSystemPath();
             string cmds = "-RUN DT21IMG_CWIS_SYS_PR.DTExe.wdat -BRDPARA ZXTYZ -AUTOEXIT";
             p1.StartInfo.Arguments = cmds;
             p1.Start();
