@@ -498,6 +498,34 @@ namespace TXT2WIS_LAS
         private void outputWIStxt(string path, string outpath)
         {
             this.Cursor = Cursors.WaitCursor;
+            Dictionary<string, List<float>> log = readlog(path);
+
+            DataFile bd = new DataFile();
+            bd.CreateNew(outpath);
+            for (int i = 0; i < log.Count; i++)
+            {
+                float[] fla = new float[log.ElementAt(i).Value.Count];
+                for (int j = 0; j < fla.Length; j++)
+                {
+                    fla[j] = log.ElementAt(i).Value[j];
+                }
+
+                // Every curve gets the same top depth, bottom depth and step from the summary,
+                // with its own sample count.
+                bd.CreateCurveInfo(log.ElementAt(i).Key, wp.curveunit[i], 4, wp.topdep, wp.botdep, wp.rlev, 1, log.ElementAt(i).Value.Count);
+                bd.WriteSliceValues(wp.curvename[i], fla, fla.Length, 0, 1);
+            }
+            bd.SaveAndClose();
+            this.Cursor = Cursors.Default;
+            MessageBox.Show("完成");
+        }
+
+        /// <summary>
+        /// 读取数据行：每条曲线一列，缺失或不能解析的值记为 -9999
+        /// </summary>
+        /// <param name="path">初始文件路径</param>
+        private Dictionary<string, List<float>> readlog(string path)
+        {
             Dictionary<string, List<float>> log = new Dictionary<string, List<float>>();
             for (int i = 0; i < wp.curvename.Length; i++)
             {
@@ -533,25 +561,7 @@ namespace TXT2WIS_LAS
                 }
             }
             stream.Close();
-
-            DataFile bd = new DataFile();
-            bd.CreateNew(outpath);
-            for (int i = 0; i < log.Count; i++)
-            {
-                float[] fla = new float[log.ElementAt(i).Value.Count];
-                for (int j = 0; j < fla.Length; j++)
-                {
-                    fla[j] = log.ElementAt(i).Value[j];
-                }
-
-                // Every curve gets the same top depth, bottom depth and step from the summary,
-                // with its own sample count.
-                bd.CreateCurveInfo(log.ElementAt(i).Key, wp.curveunit[i], 4, wp.topdep, wp.botdep, wp.rlev, 1, log.ElementAt(i).Value.Count);
-                bd.WriteSliceValues(wp.curvename[i], fla, fla.Length, 0, 1);
-            }
-            bd.SaveAndClose();
-            this.Cursor = Cursors.Default;
-            MessageBox.Show("完成");
+            return log;
         }
 
         /// <summary>
@@ -577,35 +587,7 @@ namespace TXT2WIS_LAS
         private void outputLAS(string path, string outpath)
         {
             this.Cursor = Cursors.WaitCursor;
-            Dictionary<string, List<float>> log = new Dictionary<string, List<float>>();
-            for (int i = 0; i < wp.curvename.Length; i++)
-            {
-                log.Add(wp.curvename[i], new List<float>());
-            }
-
-            StreamReader stream = new StreamReader(path, Encoding.Default);
-            for (int i = 0; i < fp.datastartline; i++)
-            {
-                stream.ReadLine();
-            }
-            while (!stream.EndOfStream)
-            {
-                string s = stream.ReadLine();
-                if (s.Trim() != "")
-                {
-                    string[] split = s.Replace(((char)0).ToString(), "").Split(new char[] { ' ', '	', ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    for (int i = 0; i < log.Count; i++)
-                    {
-                        float dd;
-                        // A field that is missing or doesn't parse is written as the null value
-                        // -9999, as in the WIS export.
-                        if (i + 1 >= split.Length || !float.TryParse(split[i + 1].Trim(), out dd))
-                            dd = -9999;
-                        log.ElementAt(i).Value.Add(dd);
-                    }
-                }
-            }
-            stream.Close();
+            Dictionary<string, List<float>> log = readlog(path);
             Las20IO LAS = new Las20IO(outpath, OpenMode.Create);
             LAS.SetWellInfo("2.0", wp.topdep, wp.botdep, wp.rlev, -9999f, "", "", DateTime.Now, 0f, 0f, "", "", "", "", 0L);
             // Curves are added in summary order, and wp.curveunit[i] lines up with
